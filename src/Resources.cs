@@ -12,7 +12,7 @@ namespace OutlookDedupAddin {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal Resources() {
             global::System.ComponentModel.LicenseManager.Validate(typeof(Resources));
-			global::ProtectionRuntime.Initializer.Initialize();
+            global::ProtectionRuntime.Initializer.Initialize();
         }
         
         /// <summary>
